@@ -1,0 +1,6 @@
+namespace Process_with_DS_Cross_C
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
